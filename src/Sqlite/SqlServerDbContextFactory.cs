@@ -16,7 +16,7 @@ public class SqlServerDbContextFactory : IDesignTimeDbContextFactory<AppDbContex
         DbContextOptionsBuilder<AppDbContext> _optionsBuilder = new DbContextOptionsBuilder<AppDbContext>();
 
         // Migrations are generated into and loaded from the named assembly, so the name must match
-        // this project's assembly.
+        // the migrations project's assembly.
         _optionsBuilder.UseSqlServer( "", b => { b.MigrationsAssembly( "Migrations.SqlServer" ); } );
 
         return new AppDbContext( _optionsBuilder.Options );
